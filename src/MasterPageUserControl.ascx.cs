@@ -1,0 +1,60 @@
+using System;
+
+using System.Web.UI;
+
+using System.Web.UI.WebControls;
+
+
+
+
+using Microsoft.SharePoint;
+
+using Microsoft.SharePoint.Administration;
+
+using Microsoft.SharePoint.Utilities;
+
+
+
+using MasterPageUserControlDemo;
+
+
+using Telerik.Web.UI;
+
+
+namespace MasterPageUserControlDemo
+{
+  public class MasterPageUserControl : UserControl
+    {
+        protected RadMenu RadMenu1;
+       
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            // The menu item text must match "Lists:" exactly, and its template must hold Label1
+            // and Label2 as Labels.
+            RadMenuItem listsmenu = RadMenu1.FindItemByText("Lists:");
+            Label alist = (Label)listsmenu.FindControl("Label1");
+            Label glabel = (Label)listsmenu.FindControl("Label2");
+
+            string url = "http://sharepoint.example/ASP.NET-AJAX-CONTROLS";
+            using (SPWeb site = new SPSite(url).OpenWeb())
+            {
+                SPListCollection mySPListCollection = site.Lists;
+                        // Links are appended in collection order, each ending with a line break.
+                        for (int i = 0; i < mySPListCollection.Count; i++)
+                {
+                    // Only visible generic lists go into Label1 and visible document libraries
+                    // into Label2. Hidden lists and any other base type are skipped.
+                    if (!mySPListCollection[i].Hidden && mySPListCollection[i].BaseType == SPBaseType.GenericList)
+                        alist.Text += "<a href='" + SPHttpUtility.HtmlUrlAttributeEncode(mySPListCollection[i].DefaultViewUrl) + "' >" + SPHttpUtility.HtmlEncode(mySPListCollection[i].Title) +"</a><br/>";
+                     if (!mySPListCollection[i].Hidden && mySPListCollection[i].BaseType == SPBaseType.DocumentLibrary)
+                        glabel.Text += "<a href='" + SPHttpUtility.HtmlUrlAttributeEncode(mySPListCollection[i].DefaultViewUrl) + "' >" + SPHttpUtility.HtmlEncode(mySPListCollection[i].Title) +"</a><br/>";
+                }
+
+                
+            }
+
+        }
+
+    }
+
+}
