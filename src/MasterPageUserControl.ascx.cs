@@ -34,6 +34,7 @@ namespace MasterPageUserControlDemo
             RadMenuItem listsmenu = RadMenu1.FindItemByText("Lists:");
             Label alist = (Label)listsmenu.FindControl("Label1");
             Label glabel = (Label)listsmenu.FindControl("Label2");
+            alist.Text = glabel.Text = "";
 
             string url = "http://sharepoint.example/ASP.NET-AJAX-CONTROLS";
             using (SPWeb site = new SPSite(url).OpenWeb())

@@ -1,4 +1,4 @@
-// Stand-in for the RadMenu control library: a menu whose items render their text and template.
+// Stand-in for the RadMenu control library: a menu whose items render their template.
 using System.Collections.Generic;
 using System.Web.UI;
 
@@ -8,7 +8,7 @@ namespace Telerik.Web.UI
     public class RadMenu : Control
     {
         public List<RadMenuItem> Items { get; } = new List<RadMenuItem>();
-        protected override void CreateChildControls() => Items.ForEach(Controls.Add);
+        protected override void OnInit(System.EventArgs e) => Items.ForEach(Controls.Add);
         public RadMenuItem FindItemByText(string text) => Items.Find(item => item.Text == text);
     }
     [ParseChildren(true)]
@@ -18,6 +18,5 @@ namespace Telerik.Web.UI
         [TemplateContainer(typeof(RadMenuItem))]
         public ITemplate ItemTemplate { get; set; }
         protected override void CreateChildControls() => ItemTemplate?.InstantiateIn(this);
-        protected override void Render(HtmlTextWriter writer) { writer.Write(Text); RenderChildren(writer); }
     }
 }
