@@ -1,25 +1,9 @@
 using System;
-
 using System.Web.UI;
-
 using System.Web.UI.WebControls;
-
-
-
-
 using Microsoft.SharePoint;
-
-using Microsoft.SharePoint.Administration;
-
 using Microsoft.SharePoint.Utilities;
-
-
-
-using MasterPageUserControlDemo;
-
-
 using Telerik.Web.UI;
-
 
 namespace MasterPageUserControlDemo
 {

@@ -2,8 +2,6 @@
 using System;
 using System.Web;
 
-namespace Microsoft.SharePoint.Administration { class Placeholder { } }
-
 namespace Microsoft.SharePoint.Utilities
 {
     public static class SPHttpUtility
