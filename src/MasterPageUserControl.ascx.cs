@@ -15,10 +15,10 @@ namespace MasterPageUserControlDemo
         {
             // The menu item text must match "Lists:" exactly, and its template must hold Label1
             // and Label2 as Labels.
-            RadMenuItem listsmenu = RadMenu1.FindItemByText("Lists:");
-            Label alist = (Label)listsmenu.FindControl("Label1");
-            Label glabel = (Label)listsmenu.FindControl("Label2");
-            alist.Text = glabel.Text = "";
+            RadMenuItem listsItem = RadMenu1.FindItemByText("Lists:");
+            Label listsLabel = (Label)listsItem.FindControl("Label1");
+            Label librariesLabel = (Label)listsItem.FindControl("Label2");
+            listsLabel.Text = librariesLabel.Text = "";
 
             string url = "http://sharepoint.example/ASP.NET-AJAX-CONTROLS";
             using (SPWeb site = new SPSite(url).OpenWeb())
@@ -30,9 +30,9 @@ namespace MasterPageUserControlDemo
                     // Only visible generic lists go into Label1 and visible document libraries
                     // into Label2. Hidden lists and any other base type are skipped.
                     if (!mySPListCollection[i].Hidden && mySPListCollection[i].BaseType == SPBaseType.GenericList)
-                        alist.Text += "<a href='" + SPHttpUtility.HtmlUrlAttributeEncode(mySPListCollection[i].DefaultViewUrl) + "' >" + SPHttpUtility.HtmlEncode(mySPListCollection[i].Title) +"</a><br/>";
+                        listsLabel.Text += "<a href='" + SPHttpUtility.HtmlUrlAttributeEncode(mySPListCollection[i].DefaultViewUrl) + "' >" + SPHttpUtility.HtmlEncode(mySPListCollection[i].Title) +"</a><br/>";
                      if (!mySPListCollection[i].Hidden && mySPListCollection[i].BaseType == SPBaseType.DocumentLibrary)
-                        glabel.Text += "<a href='" + SPHttpUtility.HtmlUrlAttributeEncode(mySPListCollection[i].DefaultViewUrl) + "' >" + SPHttpUtility.HtmlEncode(mySPListCollection[i].Title) +"</a><br/>";
+                        librariesLabel.Text += "<a href='" + SPHttpUtility.HtmlUrlAttributeEncode(mySPListCollection[i].DefaultViewUrl) + "' >" + SPHttpUtility.HtmlEncode(mySPListCollection[i].Title) +"</a><br/>";
                 }
 
                 
